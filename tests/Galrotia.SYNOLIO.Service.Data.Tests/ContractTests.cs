@@ -107,7 +107,7 @@ namespace Galrotia.SYNOLIO.Service.Data.Tests
         public void FileDisposeClosesTheStreamOnce()
         {
             var stream = new MemoryStream(new byte[] { 1, 2, 3 });
-            var file = new File { FileName = "statement.pdf", FileLength = 3, FileStream = stream };
+            var file = new File { FileStream = stream };
             file.Dispose();
             Assert.Null(file.FileStream);
             Assert.False(stream.CanRead);
